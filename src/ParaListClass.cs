@@ -54,5 +54,19 @@ namespace PrimaryInterOp.ParaList
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
         public virtual extern bool GetActualParams([MarshalAs(UnmanagedType.BStr)] ref string bstrStructureList, [MarshalAs(UnmanagedType.BStr)] ref string pbstrHandle, bool bChangedOnly);
+        public virtual extern event _DParaListEvents_HelpEventHandler Help;
+        public virtual extern event _DParaListEvents_InitOKEventHandler InitOK;
+        public virtual extern event _DParaListEvents_EnableModulProcEventHandler EnableModulProc;
+        public virtual extern event _DParaListEvents_CheckModulProcEventHandler CheckModulProc;
+        public virtual extern event _DParaListEvents_CloseEventHandler Close;
+        public virtual extern event _DParaListEvents_NewWidthEventHandler NewWidth;
+        public virtual extern event _DParaListEvents_SoftKeyBarEventHandler SoftKeyBar;
+        public virtual extern event _DParaListEvents_SoftKeyBtnEventHandler SoftKeyBtn;
+        public virtual extern event _DParaListEvents_ParaKeysEventHandler ParaKeys;
+        public virtual extern event _DParaListEvents_ParaKeyTextEventHandler ParaKeyText;
+        public virtual extern event _DParaListEvents_ParaKeyValueEventHandler ParaKeyValue;
+        public virtual extern event _DParaListEvents_ParaKeyEnableEventHandler ParaKeyEnable;
+        public virtual extern event _DParaListEvents_ChangedEventHandler Changed;
+        public virtual extern event _DParaListEvents_CloseProcEventHandler CloseProc;
     }
 }
