@@ -77,6 +77,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				// The count is read before removal. It is the list size at entry, not after
 				// RemoveAt.
 				int tmpCount = m_aEventSinkHelpers.Count;
@@ -141,6 +142,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -194,6 +196,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -247,6 +250,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -300,6 +304,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -353,6 +358,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -406,6 +412,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -459,6 +466,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -512,6 +520,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -565,6 +574,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -618,6 +628,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -671,6 +682,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -724,6 +736,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{
@@ -777,6 +790,7 @@ namespace PrimaryInterOp.ParaList
 			Monitor.Enter(this);
 			try
 			{
+				if (m_aEventSinkHelpers == null) return;
 				int tmpCount = m_aEventSinkHelpers.Count;
 				for (int index = 0;index < tmpCount;++index)
 				{

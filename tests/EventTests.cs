@@ -75,6 +75,7 @@ namespace ParaListTests
         public void RemovingAHandlerNeverAddedLeavesTheOthersCalled()
         {
             ParaList control = m_control;
+            control.Help -= (strModule, strKey) => m_calls.Add("never added");
             control.Close += () => m_calls.Add("Close");
             control.Close -= () => m_calls.Add("never added");
             control.InitOK -= bOK => m_calls.Add("never added");
