@@ -28,85 +28,85 @@ namespace PrimaryInterOp.ParaList
 		/// </summary>
 		public int m_dwCookie;
 		
-		public void CloseProc(bool IgnoreUnusedValues)
+		public void CloseProc(bool bOK)
 		{
 			// If this sink was created for a different event kind, its delegate is null and the
 			// call is ignored.
 			if(m_CloseProcDelegate != null)
 			{
-				m_CloseProcDelegate(IgnoreUnusedValues);
+				m_CloseProcDelegate(bOK);
 				return;
 			}
 		}
 		
-		public void Changed(string VarName, string NewValue)
+		public void Changed(string szStructureList, string szHandle)
 		{
 			if(m_ChangedDelegate != null)
 			{
-				m_ChangedDelegate(VarName, NewValue);
+				m_ChangedDelegate(szStructureList, szHandle);
 				return;
 			}
 		}
 		
-		public void ParaKeyEnable(short iKey, bool bEnable)
+		public void ParaKeyEnable(short nIndex, bool bEnable)
 		{
 			if(m_ParaKeyEnableDelegate != null)
 			{
-				m_ParaKeyEnableDelegate(iKey, bEnable);
+				m_ParaKeyEnableDelegate(nIndex, bEnable);
 				return;
 			}
 		}
 		
-		public void ParaKeyValue(short iKey, string sValue)
+		public void ParaKeyValue(short nIndex, string strValue)
 		{
 			if(m_ParaKeyValueDelegate != null)
 			{
-				m_ParaKeyValueDelegate(iKey, sValue);
+				m_ParaKeyValueDelegate(nIndex, strValue);
 				return;
 			}
 		}
 		
-		public void ParaKeyText(short iKey, string sText)
+		public void ParaKeyText(short nIndex, string strText)
 		{
 			if(m_ParaKeyTextDelegate != null)
 			{
-				m_ParaKeyTextDelegate(iKey, sText);
+				m_ParaKeyTextDelegate(nIndex, strText);
 				return;
 			}
 		}
 		
-		public void ParaKeys(bool InPopup)
+		public void ParaKeys(bool bShow)
 		{
 			if(m_ParaKeysDelegate != null)
 			{
-				m_ParaKeysDelegate(InPopup);
+				m_ParaKeysDelegate(bShow);
 				return;
 			}
 		}
 		
-		public void SoftKeyBtn(short Button, string sText, short Bit, string sCommand)
+		public void SoftKeyBtn(short nBtn, string strBtn, short nProcID, string strParaList)
 		{
 			if(m_SoftKeyBtnDelegate != null)
 			{
-				m_SoftKeyBtnDelegate(Button, sText, Bit, sCommand);
+				m_SoftKeyBtnDelegate(nBtn, strBtn, nProcID, strParaList);
 				return;
 			}
 		}
 		
-		public void SoftKeyBar(string sText)
+		public void SoftKeyBar(string strSFKB)
 		{
 			if(m_SoftKeyBarDelegate != null)
 			{
-				m_SoftKeyBarDelegate(sText);
+				m_SoftKeyBarDelegate(strSFKB);
 				return;
 			}
 		}
 		
-		public void NewWidth(short MinCharPerLine)
+		public void NewWidth(short nNewWidth)
 		{
 			if(m_NewWidthDelegate != null)
 			{
-				m_NewWidthDelegate(MinCharPerLine);
+				m_NewWidthDelegate(nNewWidth);
 				return;
 			}
 		}
@@ -120,38 +120,38 @@ namespace PrimaryInterOp.ParaList
 			}
 		}
 		
-		public void CheckModulProc(short iChannel, bool Checked)
+		public void CheckModulProc(short nProcID, bool bCheck)
 		{
 			if(m_CheckModulProcDelegate != null)
 			{
-				m_CheckModulProcDelegate(iChannel, Checked);
+				m_CheckModulProcDelegate(nProcID, bCheck);
 				return;
 			}
 		}
 		
-		public void EnableModulProc(short iChannel, bool Enabled)
+		public void EnableModulProc(short nProcID, bool bEnable)
 		{
 			if(m_EnableModulProcDelegate != null)
 			{
-				m_EnableModulProcDelegate(iChannel, Enabled);
+				m_EnableModulProcDelegate(nProcID, bEnable);
 				return;
 			}
 		}
 		
-		public void InitOK(bool OK)
+		public void InitOK(bool bOK)
 		{
 			if(m_InitOKDelegate != null)
 			{
-				m_InitOKDelegate(OK);
+				m_InitOKDelegate(bOK);
 				return;
 			}
 		}
 		
-		public void Help(string sVarInfo, string sHelpText)
+		public void Help(string strModule, string strKey)
 		{
 			if(m_HelpDelegate != null)
 			{
-				m_HelpDelegate(sVarInfo, sHelpText);
+				m_HelpDelegate(strModule, strKey);
 				return;
 			}
 		}
