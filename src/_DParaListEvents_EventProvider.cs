@@ -33,7 +33,7 @@ namespace PrimaryInterOp.ParaList
 			// If the container has no such connection point, this call fails and the subscription
 			// that triggered Init fails with it.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		
